@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.LBOHelper;
 using Plf.Ramco.WebCallout.Interface;
 namespace tskmodtask_
 {	//PUBLIC CLASS STATEMENT	

@@ -9,7 +9,6 @@ using System.Security;
 using Ramco.VW.RT;
 using Ramco.VW.RT.State;
 using System.Management;
-using Ramco.VW.ValueProcess;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 
