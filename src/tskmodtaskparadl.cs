@@ -82,12 +82,7 @@ namespace tskmodtask_
             {
                 // The full outer XML of the screen node is placed in the message text, so the
                 // message grows with the size of the screen data.
-                string[] strParams = {
-							"ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",
-							"ILBO0010",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new System.Exception(err.Message, err);
             }
 
@@ -124,12 +119,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-							"ILBO0009",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 throw new System.Exception(err.Message, err);
             }
         }
@@ -220,12 +210,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")",
-							"ILBO0016",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new System.Exception(err.Message, err);
             }
         }
@@ -238,12 +223,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )",
-							"ILBO0017",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", err.Message);
                 throw new System.Exception(err.Message, err);
             }
         }
@@ -1052,12 +1032,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-							"ILBO0009",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
         }
@@ -1076,12 +1051,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-							"ILBO0009",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
         }
@@ -1102,12 +1072,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-							"ILBO0009",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
         }
@@ -1126,12 +1091,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-							"ILBO0009",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
         }
@@ -1150,12 +1110,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-							"ILBO0009",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
         }
@@ -1174,12 +1129,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-							"ILBO0009",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
         }
@@ -1200,12 +1150,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-							"ILBO0009",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
         }
@@ -1225,12 +1170,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-							"ILBO0009",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
         }
@@ -1249,12 +1189,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-							"ILBO0009",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
         }
@@ -1272,12 +1207,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-							"ILBO0009",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
         }
@@ -1296,12 +1226,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-							"ILBO0009",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
         }
@@ -1319,12 +1244,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-							"ILBO0009",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", err.Message);
                 return false;
             }
         }
@@ -1340,12 +1260,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",
-							"ILBO0010",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new System.Exception(err.Message, err);
             }
 
@@ -1358,12 +1273,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",
-							"ILBO0010",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new System.Exception(err.Message, err);
             }
 
@@ -1380,12 +1290,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",
-							"ILBO0010",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new System.Exception(err.Message, err);
             }
 
@@ -1398,12 +1303,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",
-							"ILBO0010",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new System.Exception(err.Message, err);
             }
 
@@ -1416,12 +1316,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",
-							"ILBO0010",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new System.Exception(err.Message, err);
             }
 
@@ -1434,12 +1329,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",
-							"ILBO0010",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new System.Exception(err.Message, err);
             }
 
@@ -1452,12 +1342,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",
-							"ILBO0010",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new System.Exception(err.Message, err);
             }
 
@@ -1470,12 +1355,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",
-							"ILBO0010",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", err.Message);
                 throw new System.Exception(err.Message, err);
             }
 
@@ -1943,12 +1823,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")",
-							"ILBO0016",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new System.Exception(err.Message, err);
             }
         }
@@ -1960,12 +1835,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")",
-							"ILBO0016",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new System.Exception(err.Message, err);
             }
         }
@@ -1977,12 +1847,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")",
-							"ILBO0016",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new System.Exception(err.Message, err);
             }
         }
@@ -1994,12 +1859,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")",
-							"ILBO0016",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new System.Exception(err.Message, err);
             }
         }
@@ -2011,12 +1871,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")",
-							"ILBO0016",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new System.Exception(err.Message, err);
             }
         }
@@ -2028,12 +1883,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")",
-							"ILBO0016",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", err.Message);
                 throw new System.Exception(err.Message, err);
             }
         }
@@ -2048,12 +1898,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )",
-							"ILBO0017",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", err.Message);
                 throw new System.Exception(err.Message, err);
             }
         }
@@ -2065,12 +1910,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )",
-							"ILBO0017",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", err.Message);
                 throw new System.Exception(err.Message, err);
             }
         }
@@ -2082,12 +1922,7 @@ namespace tskmodtask_
             }
             catch (System.Exception err)
             {
-                string[] strParams = {
-							"tskmodtaskparadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )",
-							"ILBO0017",
-							err.Message
-						};
-                FillMessageObject(strParams[0], strParams[1], strParams[2]);
+                FillMessageObject("tskmodtaskparadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", err.Message);
                 throw new System.Exception(err.Message, err);
             }
         }
