@@ -31,8 +31,7 @@ namespace tskmodtask_
             }
             catch (Exception exx)
             {
-                string smthd = "ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")";
-                FillMessageObject(smthd, "ILBO0004", exx.Message);
+                FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
                 // The new exception keeps the same message and carries the caught one as its inner
                 // exception, so the original stack trace is still available to the caller.
                 throw (new Exception(exx.Message, exx));
@@ -58,8 +57,7 @@ namespace tskmodtask_
             }
             catch (Exception exx)
             {
-                string smthd = "ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                FillMessageObject(smthd, "ILBO0005", exx.Message);
+                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -78,8 +76,7 @@ namespace tskmodtask_
             }
             catch (Exception exx)
             {
-                string smthd = "ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                FillMessageObject(smthd, "ILBO0007", exx.Message);
+                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -94,8 +91,7 @@ namespace tskmodtask_
             catch (Exception exx)
             {
                 // Building this text reads nodeScreenInfo.OuterXml, so it expects a non-null node.
-                string sSpName = "ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sSpName, "ILBO0010", exx.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -111,8 +107,7 @@ namespace tskmodtask_
             }
             catch (Exception exx)
             {
-                string smthd = "ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")";
-                FillMessageObject(smthd, "ILBO0008", exx.Message);
+                FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -136,8 +131,7 @@ namespace tskmodtask_
             }
             catch (Exception exx)
             {
-                string smthd = "ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(smthd, "ILBO0009", exx.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -158,8 +152,7 @@ namespace tskmodtask_
             }
             catch (Exception exx)
             {
-                string smthd = "ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
-                FillMessageObject(smthd, "ILBO0006", exx.Message);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -245,8 +238,7 @@ namespace tskmodtask_
             }
             catch (Exception exx)
             {
-                string sSpName = "ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sSpName, "ILBO0016", exx.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -266,8 +258,7 @@ namespace tskmodtask_
             }
             catch (Exception exx)
             {
-                string sSpName = "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(sSpName, "ILBO0017", exx.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -287,8 +278,7 @@ namespace tskmodtask_
             }
             catch (Exception exx)
             {
-                string sSpName = "ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")";
-                FillMessageObject(sSpName, "ILBO0018", exx.Message);
+                FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -306,8 +296,7 @@ namespace tskmodtask_
             }
             catch (Exception exx)
             {
-                string smthd = "ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(smthd, "ILBO0015", exx.Message);
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -329,8 +318,7 @@ namespace tskmodtask_
             }
             catch (Exception exx)
             {
-                string smthd = "ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")";
-                FillMessageObject(smthd, "ILBO0014", exx.Message);
+                FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -805,8 +793,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                FillMessageObject(smthd, "ILBO0005", exx.Message);
+                FillMessageObject("tskmodtaskapadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -819,8 +806,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                FillMessageObject(smthd, "ILBO0005", exx.Message);
+                FillMessageObject("tskmodtaskapadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -833,8 +819,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                FillMessageObject(smthd, "ILBO0005", exx.Message);
+                FillMessageObject("tskmodtaskapadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -847,8 +832,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                FillMessageObject(smthd, "ILBO0005", exx.Message);
+                FillMessageObject("tskmodtaskapadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -861,8 +845,7 @@ namespace tskmodtask_
             }
             catch(Exception Exp)
             {
-                string smthd = "tskmodtaskapadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                FillMessageObject(smthd, "ILBO0005", Exp.Message);
+                FillMessageObject("tskmodtaskapadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", Exp.Message);
                 throw (new Exception(Exp.Message, Exp));
             }
         }
@@ -875,8 +858,7 @@ namespace tskmodtask_
             }
             catch(Exception Exp)
             {
-                string smthd = "tskmodtaskapadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                FillMessageObject(smthd, "ILBO0005", Exp.Message);
+                FillMessageObject("tskmodtaskapadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", Exp.Message);
                 throw (new Exception(Exp.Message, Exp));
             }
         }
@@ -893,8 +875,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
-                FillMessageObject(smthd, "ILBO0006", exx.Message);
+                FillMessageObject("tskmodtaskapadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -907,8 +888,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
-                FillMessageObject(smthd, "ILBO0006", exx.Message);
+                FillMessageObject("tskmodtaskapadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -921,8 +901,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
-                FillMessageObject(smthd, "ILBO0006", exx.Message);
+                FillMessageObject("tskmodtaskapadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -935,8 +914,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
-                FillMessageObject(smthd, "ILBO0006", exx.Message);
+                FillMessageObject("tskmodtaskapadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -949,8 +927,7 @@ namespace tskmodtask_
             }
             catch(Exception Exp)
             {
-                string smthd = "tskmodtaskapadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
-                FillMessageObject(smthd, "ILBO0006", Exp.Message);
+                FillMessageObject("tskmodtaskapadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", Exp.Message);
                 throw (new Exception(Exp.Message, Exp));
             }
         }
@@ -963,8 +940,7 @@ namespace tskmodtask_
             }
             catch(Exception Exp)
             {
-                string smthd = "tskmodtaskapadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
-                FillMessageObject(smthd, "ILBO0006", Exp.Message);
+                FillMessageObject("tskmodtaskapadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", Exp.Message);
                 throw (new Exception(Exp.Message, Exp));
             }
         }
@@ -980,8 +956,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                FillMessageObject(smthd, "ILBO0007", exx.Message);
+                FillMessageObject("tskmodtaskapadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -993,8 +968,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                FillMessageObject(smthd, "ILBO0007", exx.Message);
+                FillMessageObject("tskmodtaskapadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1006,8 +980,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                FillMessageObject(smthd, "ILBO0007", exx.Message);
+                FillMessageObject("tskmodtaskapadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1019,8 +992,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                FillMessageObject(smthd, "ILBO0007", exx.Message);
+                FillMessageObject("tskmodtaskapadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1032,8 +1004,7 @@ namespace tskmodtask_
             }
             catch(Exception Exp)
             {
-                string smthd = "tskmodtaskapadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                FillMessageObject(smthd, "ILBO0007", Exp.Message);
+                FillMessageObject("tskmodtaskapadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", Exp.Message);
                 throw (new Exception(Exp.Message, Exp));
             }
         }
@@ -1045,8 +1016,7 @@ namespace tskmodtask_
             }
             catch(Exception Exp)
             {
-                string smthd = "tskmodtaskapadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                FillMessageObject(smthd, "ILBO0007", Exp.Message);
+                FillMessageObject("tskmodtaskapadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", Exp.Message);
                 throw (new Exception(Exp.Message, Exp));
             }
         }
@@ -1102,8 +1072,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(smthd, "ILBO0009", exx.Message);
+                FillMessageObject("tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1118,8 +1087,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(smthd, "ILBO0009", exx.Message);
+                FillMessageObject("tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1134,8 +1102,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(smthd, "ILBO0009", exx.Message);
+                FillMessageObject("tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1150,8 +1117,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(smthd, "ILBO0009", exx.Message);
+                FillMessageObject("tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1166,8 +1132,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(smthd, "ILBO0009", exx.Message);
+                FillMessageObject("tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1182,8 +1147,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(smthd, "ILBO0009", exx.Message);
+                FillMessageObject("tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1202,8 +1166,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(smthd, "ILBO0009", exx.Message);
+                FillMessageObject("tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1218,8 +1181,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(smthd, "ILBO0009", exx.Message);
+                FillMessageObject("tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1234,8 +1196,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(smthd, "ILBO0009", exx.Message);
+                FillMessageObject("tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1250,8 +1211,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(smthd, "ILBO0009", exx.Message);
+                FillMessageObject("tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1266,8 +1226,7 @@ namespace tskmodtask_
             }
             catch(Exception Exp)
             {
-                string smthd = "tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(smthd, "ILBO0009", Exp.Message);
+                FillMessageObject("tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", Exp.Message);
                 return false;
             }
         }
@@ -1282,8 +1241,7 @@ namespace tskmodtask_
             }
             catch(Exception Exp)
             {
-                string smthd = "tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(smthd, "ILBO0009", Exp.Message);
+                FillMessageObject("tskmodtaskapadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", Exp.Message);
                 return false;
             }
         }
@@ -1299,8 +1257,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string sSpName = "tskmodtaskapadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sSpName, "ILBO0010", exx.Message);
+                FillMessageObject("tskmodtaskapadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1312,8 +1269,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string sSpName = "tskmodtaskapadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sSpName, "ILBO0010", exx.Message);
+                FillMessageObject("tskmodtaskapadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1329,8 +1285,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string sSpName = "tskmodtaskapadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sSpName, "ILBO0010", exx.Message);
+                FillMessageObject("tskmodtaskapadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1342,8 +1297,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string sSpName = "tskmodtaskapadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sSpName, "ILBO0010", exx.Message);
+                FillMessageObject("tskmodtaskapadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1355,8 +1309,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string sSpName = "tskmodtaskapadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sSpName, "ILBO0010", exx.Message);
+                FillMessageObject("tskmodtaskapadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1368,8 +1321,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string sSpName = "tskmodtaskapadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sSpName, "ILBO0010", exx.Message);
+                FillMessageObject("tskmodtaskapadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1381,8 +1333,7 @@ namespace tskmodtask_
             }
             catch(Exception Exp)
             {
-                string sSpName = "tskmodtaskapadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sSpName, "ILBO0010", Exp.Message);
+                FillMessageObject("tskmodtaskapadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", Exp.Message);
                 throw (new Exception(Exp.Message, Exp));
             }
         }
@@ -1394,8 +1345,7 @@ namespace tskmodtask_
             }
             catch(Exception Exp)
             {
-                string sSpName = "tskmodtaskapadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sSpName, "ILBO0010", Exp.Message);
+                FillMessageObject("tskmodtaskapadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", Exp.Message);
                 throw (new Exception(Exp.Message, Exp));
             }
         }
@@ -1791,8 +1741,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(smthd, "ILBO0015", exx.Message);
+                FillMessageObject("tskmodtaskapadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1804,8 +1753,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(smthd, "ILBO0015", exx.Message);
+                FillMessageObject("tskmodtaskapadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1817,8 +1765,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(smthd, "ILBO0015", exx.Message);
+                FillMessageObject("tskmodtaskapadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1830,8 +1777,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string smthd = "tskmodtaskapadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(smthd, "ILBO0015", exx.Message);
+                FillMessageObject("tskmodtaskapadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1843,8 +1789,7 @@ namespace tskmodtask_
             }
             catch(Exception Exp)
             {
-                string smthd = "tskmodtaskapadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(smthd, "ILBO0015", Exp.Message);
+                FillMessageObject("tskmodtaskapadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", Exp.Message);
                 throw (new Exception(Exp.Message, Exp));
             }
         }
@@ -1856,8 +1801,7 @@ namespace tskmodtask_
             }
             catch(Exception Exp)
             {
-                string smthd = "tskmodtaskapadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(smthd, "ILBO0015", Exp.Message);
+                FillMessageObject("tskmodtaskapadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", Exp.Message);
                 throw (new Exception(Exp.Message, Exp));
             }
         }
@@ -1873,8 +1817,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string sSpName = "tskmodtaskapadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sSpName, "ILBO0016", exx.Message);
+                FillMessageObject("tskmodtaskapadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1886,8 +1829,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string sSpName = "tskmodtaskapadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sSpName, "ILBO0016", exx.Message);
+                FillMessageObject("tskmodtaskapadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1899,8 +1841,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string sSpName = "tskmodtaskapadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sSpName, "ILBO0016", exx.Message);
+                FillMessageObject("tskmodtaskapadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1912,8 +1853,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string sSpName = "tskmodtaskapadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sSpName, "ILBO0016", exx.Message);
+                FillMessageObject("tskmodtaskapadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1925,8 +1865,7 @@ namespace tskmodtask_
             }
             catch(Exception Exp)
             {
-                string sSpName = "tskmodtaskapadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sSpName, "ILBO0016", Exp.Message);
+                FillMessageObject("tskmodtaskapadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", Exp.Message);
                 throw (new Exception(Exp.Message, Exp));
             }
         }
@@ -1938,8 +1877,7 @@ namespace tskmodtask_
             }
             catch(Exception Exp)
             {
-                string sSpName = "tskmodtaskapadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sSpName, "ILBO0016", Exp.Message);
+                FillMessageObject("tskmodtaskapadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", Exp.Message);
                 throw (new Exception(Exp.Message, Exp));
             }
         }
@@ -1959,8 +1897,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string sSpName = "tskmodtaskapadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(sSpName, "ILBO0017", exx.Message);
+                FillMessageObject("tskmodtaskapadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1972,8 +1909,7 @@ namespace tskmodtask_
             }
             catch(Exception exx)
             {
-                string sSpName = "tskmodtaskapadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(sSpName, "ILBO0017", exx.Message);
+                FillMessageObject("tskmodtaskapadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -1985,8 +1921,7 @@ namespace tskmodtask_
             }
             catch(Exception Exp)
             {
-                string sSpName = "tskmodtaskapadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(sSpName, "ILBO0017", Exp.Message);
+                FillMessageObject("tskmodtaskapadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", Exp.Message);
                 throw (new Exception(Exp.Message, Exp));
             }
         }
