@@ -60,9 +60,8 @@ public IControl GetControl(string sControlID)
 	{
 		try
 		{
-			IControl ILbo = null;
 			
-		return ILbo;
+		return null;
 		}
         catch (Exception e)
         {
@@ -82,10 +81,9 @@ public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
             {
                 try
                 {
-                    string sVal = "";
 
 
-                    return sVal;
+                    return "";
                 }
                 catch (Exception e)
                 {
@@ -141,11 +139,10 @@ public IGlobalVariable GetVariable(string sVariable)
 
         try
         {
-		IGlobalVariable ILbo = null;
       
 		
 
-		return ILbo;
+		return null;
         }
         catch (Exception e)
         {
@@ -197,11 +194,10 @@ public long GetDataItemInstances(string sLinkID, string sDataItemName)
         try
         {
             // Default instance count of 1, so a single value is always assumed.
-            long lval = 1;
 
 
 
-            return lval;
+            return 1;
         }
         catch (Exception ex)
         {
@@ -356,11 +352,10 @@ public string GetDisplayURL(string sTabName)
 
         try
        {
-		string sVal = "";
 	
      
 		
-		return sVal;
+		return "";
 
         }
         catch (Exception ex)
@@ -1041,8 +1036,7 @@ public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, 
         {
             try
             {
-                IControl ILbo = null;
-                return ILbo;
+                return null;
             }
             catch (Exception e)
             {
@@ -1057,8 +1051,7 @@ public IControl GetControl_Start(ref  Hashtable htContextItems, ref string sCont
 {
     try
     {
-        IControl ILbo = null;
-        return ILbo;
+        return null;
     }
     catch (Exception e)
     {
@@ -1075,8 +1068,7 @@ public IControl GetControl_End(ref Dictionary<string, object> htContextItems, re
         {
             try
             {
-                IControl ILbo = null;
-                return ILbo;
+                return null;
             }
             catch (Exception e)
             {
@@ -1091,8 +1083,7 @@ public IControl GetControl_End(ref  Hashtable htContextItems, ref string sContro
 {
     try
     {
-        IControl ILbo = null;
-        return ILbo;
+        return null;
     }
     catch (Exception e)
     {
@@ -1109,8 +1100,7 @@ public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems
         {
             try
             {
-                IControl ILbo = null;
-                return ILbo;
+                return null;
             }
             catch (Exception e)
             {
@@ -1125,8 +1115,7 @@ public IControl GetControl_ErrHdlr(ref  Hashtable htContextItems, ref string sCo
 {
     try
     {
-        IControl ILbo = null;
-        return ILbo;
+        return null;
     }
     catch (Exception e)
     {
@@ -1146,9 +1135,8 @@ public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, re
             {
                 try
                 {
-                    string sVal = "";
             
-                    return sVal;
+                    return "";
                 }
                 catch (Exception e)
                 {
@@ -1163,9 +1151,8 @@ public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, re
             {
                 try
                 {
-                    string sVal = "";
             
-                    return sVal;
+                    return "";
                 }
                 catch (Exception e)
                 {
@@ -1182,9 +1169,8 @@ public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref 
             {
                 try
                 {
-                    string sVal = "";
             
-                    return sVal;
+                    return "";
                 }
                 catch (Exception e)
                 {
@@ -1199,9 +1185,8 @@ public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref 
             {
                 try
                 {
-                    string sVal = "";
             
-                    return sVal;
+                    return "";
                 }
                 catch (Exception e)
                 {
@@ -1218,9 +1203,8 @@ public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, 
             {
                 try
                 {
-                    string sVal = "";
             
-                    return sVal;
+                    return "";
                 }
                 catch (Exception e)
                 {
@@ -1235,9 +1219,8 @@ public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, 
             {
                 try
                 {
-                    string sVal = "";
             
-                    return sVal;
+                    return "";
                 }
                 catch (Exception e)
                 {
@@ -1258,8 +1241,7 @@ public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemN
 	   {
         try
         {
-            long lval = 1; 
-            return lval;
+            return 1;
         }
         catch (Exception ex)
         {
@@ -1274,8 +1256,7 @@ public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemN
 	   {
         try
         {
-            long lval = 1; 
-            return lval;
+            return 1;
         }
         catch (Exception ex)
         {
@@ -1292,8 +1273,7 @@ public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemNam
 	   {
         try
         {
-            long lval = 1; 
-            return lval;
+            return 1;
         }
         catch (Exception ex)
         {
@@ -1308,8 +1288,7 @@ public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemNam
 	   {
         try
         {
-            long lval = 1; 
-            return lval;
+            return 1;
         }
         catch (Exception ex)
         {
@@ -1326,8 +1305,7 @@ public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataIte
 	   {
         try
         {
-            long lval = 1; 
-            return lval;
+            return 1;
         }
         catch (Exception ex)
         {
@@ -1342,8 +1320,7 @@ public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataIte
 	   {
         try
         {
-            long lval = 1; 
-            return lval;
+            return 1;
         }
         catch (Exception ex)
         {
@@ -1463,8 +1440,7 @@ public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, 
 	{
         try
         {
-            IGlobalVariable ILbo = null;
-            return ILbo;
+            return null;
         }
         catch (Exception e)
         {
@@ -1479,8 +1455,7 @@ public IGlobalVariable GetVariable(ref string sVariable, ref  Hashtable htContex
 	{
         try
         {
-            IGlobalVariable ILbo = null;
-            return ILbo;
+            return null;
         }
         catch (Exception e)
         {

@@ -196,18 +196,15 @@ namespace tskmodtask_
         {
             try
             {
-                // The count is held in an int and widened to long on return.
-                int nDataItemInstances;
 
 
 
                 //Custom logic may be introduced when a DataItem is requested by ILBO.
 
 
-                nDataItemInstances = 1;
                 // One instance means the item is treated as non-repeating. This matches the rule
                 // that only instance 1 is supported for such items.
-                return nDataItemInstances;
+                return 1;
             }
             catch (Exception exx)
             {
